@@ -9,5 +9,13 @@ namespace WpfApplication6
     /// </summary>
     public partial class App : Application
     {
+        /// <summary>
+        /// Opens Window2, the 3D pie, beside Window1, the StartupUri window.
+        /// </summary>
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            base.OnStartup(e);
+            new Window2().Show();
+        }
     }
 }
